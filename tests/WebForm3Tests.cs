@@ -27,14 +27,13 @@ public class WebForm3Tests(Site site)
     }
 
     [Fact]
-    public void OnlyTickedMovementsAreListed()
+    public void EachRowHasOneMovementTheLastTickedInOrder()
     {
-        var page = site.Open("WebForm3.aspx").Press("Button1", Movement("Cemento", "3"));
-        Assert.Single(page.Options("ListBox1"));
-        Assert.Empty(page.Options("ListBox5"));
+        var page = site.Open("WebForm3.aspx").Press("Button1", Movement("Cemento", "3"))
+            .Press("Button1", Movement("Arena", "7", "J_DIURNA", "J_NOCHE"));
 
-        page = page.Press("Button1", Movement("Arena", "7", "J_DIURNA", "J_NOCHE"));
-        Assert.Equal(["INGRESO", "SALIDA"], page.Options("ListBox5"));
+        Assert.Equal(["Cemento", "Arena"], page.Options("ListBox1"));
+        Assert.Equal(["", "SALIDA"], page.Options("ListBox5"));
     }
 
     [Fact]
@@ -47,7 +46,7 @@ public class WebForm3Tests(Site site)
         Assert.Equal(["3", "7"], page.Options("ListBox2"));
         Assert.Equal(["XYZ-3", "XYZ-7"], page.Options("ListBox3"));
         Assert.Equal(["sin novedad 3", "sin novedad 7"], page.Options("ListBox4"));
-        Assert.Equal(["INGRESO"], page.Options("ListBox5"));
+        Assert.Equal(["INGRESO", "SALIDA"], page.Options("ListBox5"));
         Assert.Equal(2, page.Options("ListBox6").Length);
     }
 }

@@ -15,16 +15,18 @@ namespace WebApplication3
         protected void Button1_Click(object sender, EventArgs e)
         {
             ListBox1.Items.Add(TPRODUCTO.Text);
+            string movimiento = "";
             if (J_DIURNA.Checked)
             {
 
-                ListBox5.Items.Add(J_DIURNA.Text);
+                movimiento = J_DIURNA.Text;
             }
             if (J_NOCHE.Checked)
             {
 
-                ListBox5.Items.Add(J_NOCHE.Text);
+                movimiento = J_NOCHE.Text;
             }
+            ListBox5.Items.Add(movimiento);
 
 
             ListBox2.Items.Add(TCANTIDAD.Text);
@@ -41,7 +43,7 @@ namespace WebApplication3
         protected void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             ListBox1.Items.Add(TPRODUCTO.Text);
-            
+            ListBox5.Items.Add(J_NOCHE.Checked ? J_NOCHE.Text : J_DIURNA.Checked ? J_DIURNA.Text : "");
            
             ListBox2.Items.Add(TCANTIDAD.Text);
             ListBox3.Items.Add(TVEHICULO.Text);
